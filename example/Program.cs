@@ -1,4 +1,3 @@
-// The start: plays the engine's part for one scene, with the scripts of src/ on the stand-ins of stubs/.
 using System;
 using System.Globalization;
 using UnityEngine;

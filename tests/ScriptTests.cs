@@ -41,11 +41,13 @@ public class ScriptTests {
         var (_, _, _, bezier) = Program.Scene(new[] { "", "10", "0.9", "0", "0", "10", "10", "10", "10", "0" });
         bezier.Update();
         var line = bezier.gameObject.GetComponent<LineRenderer>();
-        bezier.Update();
-        Assert.Same(line, bezier.gameObject.GetComponent<LineRenderer>());
         Assert.Equal(101, line.positions.Length);
         Near(0, 0, line.positions[0]);
         Near(5, 7.5f, line.positions[50]);
         Near(10, 0, line.positions[100]);
+        bezier.InterpolationSteps = 10;
+        bezier.Update();
+        Assert.Same(line, bezier.gameObject.GetComponent<LineRenderer>());
+        Near(10, 0, line.positions[10]);
     }
 }
