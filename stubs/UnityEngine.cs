@@ -3,7 +3,7 @@ using System;
 using System.Collections.Generic;
 
 namespace UnityEngine {
-public struct Vector2 { public float x, y; }
+public struct Vector2 { public float x; }
 
 public struct Vector3 {
     public float x, y, z;
