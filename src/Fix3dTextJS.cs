@@ -12,7 +12,7 @@ public bool hinduNumbers = true;
 public virtual void Start ()
 {
 
-    ((TextMesh)this.gameObject.GetComponent(typeof(TextMesh))).text = ArabicFixer.Fix(this.text,this.tashkeel,this.hinduNumbers);
+    this.gameObject.GetComponent<TextMesh>().text = ArabicFixer.Fix(this.text,this.tashkeel,this.hinduNumbers);
 }
 
 public virtual void Update ()
