@@ -24,10 +24,10 @@ public class mCubicBezier : MonoBehaviour {
         int p4y = (int)(a2.z);
         int i = 0;
         // Added on the first call and reused on later frames.
-        if (GetComponent(typeof(LineRenderer)) == null) {
+        if (GetComponent<LineRenderer>() == null) {
             gameObject.AddComponent<LineRenderer>();
         }
-        var line = (LineRenderer)GetComponent(typeof(LineRenderer));
+        var line = GetComponent<LineRenderer>();
         // With 100 steps there are 101 vertices while t advances by 0.01.
         line.SetVertexCount((int)(steps + 1));
         line.SetWidth(0.5f,0.5f);

@@ -40,7 +40,7 @@ public class GameObject {
 public class Component {
     public GameObject gameObject;
     public Transform transform => gameObject.transform;
-    public Component GetComponent(Type type) => gameObject.GetComponent(type);
+    public T GetComponent<T>() where T : Component => gameObject.GetComponent<T>();
 }
 
 public class Transform : Component { public Vector3 position; }
