@@ -31,12 +31,12 @@ public class mCubicBezier : MonoBehaviour {
         // With 100 steps there are 101 vertices while t advances by 0.01.
         line.SetVertexCount((int)(steps + 1));
         line.SetWidth(0.5f,0.5f);
-        for (var t = (float)0; i <= steps; t += 1 / steps) {
+        for (var t = 0f; i <= steps; t += 1 / steps) {
             // Expanded cubic Bezier from anchor1 at t 0 to anchor2 at t 1, pulled toward control1
             // and then control2.
-            var coordx = (float)(Mathf.Pow(t,3) * (p4x + 3 * (p1x - p2x) - p3x) + 3 * Mathf.Pow(t,2) * (p3x - 2 * p1x + p2x) + 3 * t * (p1x - p3x) + p3x);
-            var coordy = (float)(Mathf.Pow(t,3) * (p4y + 3 * (p1y - p2y) - p3y) + 3 * Mathf.Pow(t,2) * (p3y - 2 * p1y + p2y) + 3 * t * (p1y - p3y) + p3y);
-            line.SetPosition(i,new Vector3((float)coordx,0,(float)coordy));
+            var coordx = Mathf.Pow(t,3) * (p4x + 3 * (p1x - p2x) - p3x) + 3 * Mathf.Pow(t,2) * (p3x - 2 * p1x + p2x) + 3 * t * (p1x - p3x) + p3x;
+            var coordy = Mathf.Pow(t,3) * (p4y + 3 * (p1y - p2y) - p3y) + 3 * Mathf.Pow(t,2) * (p3y - 2 * p1y + p2y) + 3 * t * (p1y - p3y) + p3y;
+            line.SetPosition(i,new Vector3(coordx,0,coordy));
             i++;
         }
     }
